@@ -111,26 +111,16 @@ namespace Thrift.Protocol
         public override TMessage ReadMessageBegin()
         {
             int size = ReadI32();
-            if (size < 0)
+            uint version = unchecked((uint)size) & VersionMask;
+            if (version != Version1)
             {
-                uint version = unchecked((uint)size) & VersionMask;
-                if (version != Version1)
-                {
-                    throw new TProtocolException(TProtocolException.BAD_VERSION, "Bad version in ReadMessageBegin: 0x" + version.ToString("x8"));
-                }
+                throw new TProtocolException(TProtocolException.BAD_VERSION, "Bad version in ReadMessageBegin: 0x" + version.ToString("x8"));
+            }
 
-                TMessageType type = (TMessageType)(size & 0xff);
-                string name = ReadString();
-                int seqid = ReadI32();
-                return new TMessage(name, type, seqid);
-            }
-            else
-            {
-                string name = Encoding.UTF8.GetString(ReadBytes(size));
-                TMessageType type = (TMessageType)ReadByte();
-                int seqid = ReadI32();
-                return new TMessage(name, type, seqid);
-            }
+            TMessageType type = (TMessageType)(size & 0xff);
+            string name = ReadString();
+            int seqid = ReadI32();
+            return new TMessage(name, type, seqid);
         }
 
         public override void ReadMessageEnd()

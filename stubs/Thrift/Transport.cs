@@ -90,22 +90,11 @@ namespace Thrift.Transport
         public TSocket(TcpClient client)
         {
             this.client = client;
-            if (client.Client.RemoteEndPoint is IPEndPoint endPoint)
-            {
-                Host = endPoint.Address.ToString();
-                Port = endPoint.Port;
-            }
-
             if (client.Connected)
             {
                 inputStream = client.GetStream();
                 outputStream = new BufferedStream(inputStream, BufferSize);
             }
-        }
-
-        public TcpClient TcpClient
-        {
-            get { return client; }
         }
 
         public string Host { get; }
