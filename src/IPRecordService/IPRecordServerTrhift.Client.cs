@@ -527,10 +527,10 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService
         throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, "StartRecordDevice failed: unknown result");
       }
 
-      public void StopRecordDevice(IPR_AuthID authID, string camid)
+      public IPR_CamState StopRecordDevice(IPR_AuthID authID, string camid)
       {
         send_StopRecordDevice(authID, camid);
-        recv_StopRecordDevice();
+        return recv_StopRecordDevice();
       }
 
       public void send_StopRecordDevice(IPR_AuthID authID, string camid)
@@ -544,7 +544,7 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService
         oprot_.Transport.Flush();
       }
 
-      public void recv_StopRecordDevice()
+      public IPR_CamState recv_StopRecordDevice()
       {
         TMessage msg = iprot_.ReadMessageBegin();
         if (msg.Type == TMessageType.Exception) {
@@ -555,10 +555,13 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService
         StopRecordDevice_result result = new StopRecordDevice_result();
         result.Read(iprot_);
         iprot_.ReadMessageEnd();
+        if (result.__isset.success) {
+          return result.Success;
+        }
         if (result.__isset.ex) {
           throw result.Ex;
         }
-        return;
+        throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, "StopRecordDevice failed: unknown result");
       }
 
       public IPR_CamState StatusDevice(IPR_AuthID authID, string camid)

@@ -412,7 +412,7 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService
         {
           try
           {
-            iface_.StopRecordDevice(args.AuthID, args.Camid);
+            result.Success = iface_.StopRecordDevice(args.AuthID, args.Camid);
           }
           catch (IPR_Exception ex)
           {

@@ -27,7 +27,7 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService
       void ChangeParam(IPR_AuthID authID, string camID, IPR_DeviceParam param);
       IPR_DeviceParam GetParam(IPR_AuthID authID, string camID);
       IPR_CamState StartRecordDevice(IPR_AuthID authID, string camid);
-      void StopRecordDevice(IPR_AuthID authID, string camid);
+      IPR_CamState StopRecordDevice(IPR_AuthID authID, string camid);
       IPR_CamState StatusDevice(IPR_AuthID authID, string camid);
       void SearchDevices(IPR_AuthID authID);
       List<IPR_FindedDevice> GetFindedDevices(IPR_AuthID authID);

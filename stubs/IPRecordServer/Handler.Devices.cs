@@ -93,7 +93,7 @@ public partial class Handler
         return State(d);
     });
 
-    public void StopRecordDevice(IPR_AuthID authID, string camid) => Run(authID, s =>
+    public IPR_CamState StopRecordDevice(IPR_AuthID authID, string camid) => Get(authID, s =>
     {
         Dev d = devices.Find(camid);
         if (d.State == IPR_RecordState.RS_ALWAYS)
@@ -102,6 +102,7 @@ public partial class Handler
         }
         d.State = IPR_RecordState.RS_NONE;
         QD(IPR_DeviceEventType.EV_DEV_CHSTATE, d.Id);
+        return State(d);
     });
 
     public IPR_CamState StatusDevice(IPR_AuthID authID, string camid) => Get(authID, s => State(devices.Find(camid)));

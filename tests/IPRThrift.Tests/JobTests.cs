@@ -107,7 +107,11 @@ namespace IPRThrift.Tests
             service.StopRecord(cam);
             Assert.Equal(IPR_RecordState.RS_NONE, service.StatusDevice(cam).RecordState);
             service.StartRecord(cam);
-            service.StopRecord(cam);
+            using (var client = RawClient())
+            {
+                var stopped = client.StopRecordDevice(service.SessionParam.AuthID, cam);
+                Assert.Equal((cam, IPR_RecordState.RS_NONE), (stopped.Camid, stopped.RecordState));
+            }
 
             var search = new IPR_ArchiveSearchParam { Camid = cam, TimeFrom = 0, TimeTo = long.MaxValue };
             var records = service.ArchiveSearch(search);
