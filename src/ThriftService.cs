@@ -115,21 +115,21 @@ namespace PrideTo.IPRecord.IPRThrift
                     // is cheap and keeps the current connection.
                     if (!this._transport.IsOpen)
                         this._transport.Open();
-                    // The flag is set only after a successful open; if Open throws, later calls
+                    // The flag is set only after a successful open; if opening fails, later calls
                     // through IpRecordServer keep failing in CheckInit.
                     this._thriftinit = true;
                 }
                 catch (SocketException er)
                 {
                     // A socket that reports it is already connected is closed and reopened to get
-                    // a fresh connection; in this path the flag is not set, so a first call that
-                    // ends here still leaves the service uninitialised.
+                    // a fresh connection; a successful reopen marks the service initialised too.
                     if (er.SocketErrorCode == SocketError.IsConnected)
                     {
                         if (this._transport != null)
                         {
                             this._transport.Close();
                             this._transport.Open();
+                            this._thriftinit = true;
                         }
 
                         return;
