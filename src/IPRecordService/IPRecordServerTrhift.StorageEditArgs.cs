@@ -77,24 +77,24 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService {
       }
 
       public override string ToString() {
-        var __sb__ = new StringBuilder("GetGroupStorageList_result(");
-        bool __first__ = true;
+        var __sb = new StringBuilder("GetGroupStorageList_result(");
+        bool __first = true;
         // Unlike Write, this prints both Success and Ex when both are flagged and non-null. The
         // text can therefore show a field that Write would not send.
         if(Success != null && __isset.success) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("Success: ");
-          __sb__.Append(Success);
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Success: ");
+          __sb.Append(Success);
         }
         if (Ex != null && __isset.ex) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("Ex: ");
-          __sb__.Append(Ex== null ? "<null>" : Ex.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Ex: ");
+          __sb.Append(Ex== null ? "<null>" : Ex.ToString());
         }
-        __sb__.Append(")");
-        return __sb__.ToString();
+        __sb.Append(")");
+        return __sb.ToString();
       }
     }
 
@@ -241,24 +241,24 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService {
       }
 
       public override string ToString() {
-        var __sb__ = new StringBuilder("AddStorage_args(");
+        var __sb = new StringBuilder("AddStorage_args(");
         // This flag puts ", " only between fields that are actually printed. With nothing set, the
         // text is the type name followed by "()".
-        bool __first__ = true;
+        bool __first = true;
         if (AuthID != null && __isset.authID) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("AuthID: ");
-          __sb__.Append(AuthID== null ? "<null>" : AuthID.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("AuthID: ");
+          __sb.Append(AuthID== null ? "<null>" : AuthID.ToString());
         }
         if (StorageParam != null && __isset.storageParam) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("StorageParam: ");
-          __sb__.Append(StorageParam== null ? "<null>" : StorageParam.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("StorageParam: ");
+          __sb.Append(StorageParam== null ? "<null>" : StorageParam.ToString());
         }
-        __sb__.Append(")");
-        return __sb__.ToString();
+        __sb.Append(")");
+        return __sb.ToString();
       }
     }
 
@@ -356,16 +356,16 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService {
       }
 
       public override string ToString() {
-        var __sb__ = new StringBuilder("AddStorage_result(");
-        bool __first__ = true;
+        var __sb = new StringBuilder("AddStorage_result(");
+        bool __first = true;
         if (Ex != null && __isset.ex) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("Ex: ");
-          __sb__.Append(Ex== null ? "<null>" : Ex.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Ex: ");
+          __sb.Append(Ex== null ? "<null>" : Ex.ToString());
         }
-        __sb__.Append(")");
-        return __sb__.ToString();
+        __sb.Append(")");
+        return __sb.ToString();
       }
     }
 
@@ -487,22 +487,22 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService {
       }
 
       public override string ToString() {
-        var __sb__ = new StringBuilder("RemoveStorage_args(");
-        bool __first__ = true;
+        var __sb = new StringBuilder("RemoveStorage_args(");
+        bool __first = true;
         if (AuthID != null && __isset.authID) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("AuthID: ");
-          __sb__.Append(AuthID== null ? "<null>" : AuthID.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("AuthID: ");
+          __sb.Append(AuthID== null ? "<null>" : AuthID.ToString());
         }
         if (Storageid != null && __isset.storageid) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("Storageid: ");
-          __sb__.Append(Storageid);
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Storageid: ");
+          __sb.Append(Storageid);
         }
-        __sb__.Append(")");
-        return __sb__.ToString();
+        __sb.Append(")");
+        return __sb.ToString();
       }
     }
 
@@ -592,16 +592,16 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService {
       }
 
       public override string ToString() {
-        var __sb__ = new StringBuilder("RemoveStorage_result(");
-        bool __first__ = true;
+        var __sb = new StringBuilder("RemoveStorage_result(");
+        bool __first = true;
         if (Ex != null && __isset.ex) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("Ex: ");
-          __sb__.Append(Ex== null ? "<null>" : Ex.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Ex: ");
+          __sb.Append(Ex== null ? "<null>" : Ex.ToString());
         }
-        __sb__.Append(")");
-        return __sb__.ToString();
+        __sb.Append(")");
+        return __sb.ToString();
       }
     }
 
@@ -721,22 +721,22 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService {
       }
 
       public override string ToString() {
-        var __sb__ = new StringBuilder("ChangeStorage_args(");
-        bool __first__ = true;
+        var __sb = new StringBuilder("ChangeStorage_args(");
+        bool __first = true;
         if (AuthID != null && __isset.authID) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("AuthID: ");
-          __sb__.Append(AuthID== null ? "<null>" : AuthID.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("AuthID: ");
+          __sb.Append(AuthID== null ? "<null>" : AuthID.ToString());
         }
         if (Param != null && __isset.param) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("Param: ");
-          __sb__.Append(Param== null ? "<null>" : Param.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Param: ");
+          __sb.Append(Param== null ? "<null>" : Param.ToString());
         }
-        __sb__.Append(")");
-        return __sb__.ToString();
+        __sb.Append(")");
+        return __sb.ToString();
       }
     }
 
@@ -826,16 +826,16 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService {
       }
 
       public override string ToString() {
-        var __sb__ = new StringBuilder("ChangeStorage_result(");
-        bool __first__ = true;
+        var __sb = new StringBuilder("ChangeStorage_result(");
+        bool __first = true;
         if (Ex != null && __isset.ex) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("Ex: ");
-          __sb__.Append(Ex== null ? "<null>" : Ex.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Ex: ");
+          __sb.Append(Ex== null ? "<null>" : Ex.ToString());
         }
-        __sb__.Append(")");
-        return __sb__.ToString();
+        __sb.Append(")");
+        return __sb.ToString();
       }
     }
 
@@ -954,22 +954,22 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService {
       }
 
       public override string ToString() {
-        var __sb__ = new StringBuilder("AddGroupStorage_args(");
-        bool __first__ = true;
+        var __sb = new StringBuilder("AddGroupStorage_args(");
+        bool __first = true;
         if (AuthID != null && __isset.authID) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("AuthID: ");
-          __sb__.Append(AuthID== null ? "<null>" : AuthID.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("AuthID: ");
+          __sb.Append(AuthID== null ? "<null>" : AuthID.ToString());
         }
         if (Param != null && __isset.param) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("Param: ");
-          __sb__.Append(Param== null ? "<null>" : Param.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Param: ");
+          __sb.Append(Param== null ? "<null>" : Param.ToString());
         }
-        __sb__.Append(")");
-        return __sb__.ToString();
+        __sb.Append(")");
+        return __sb.ToString();
       }
     }
 
@@ -1059,16 +1059,16 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService {
       }
 
       public override string ToString() {
-        var __sb__ = new StringBuilder("AddGroupStorage_result(");
-        bool __first__ = true;
+        var __sb = new StringBuilder("AddGroupStorage_result(");
+        bool __first = true;
         if (Ex != null && __isset.ex) {
-          if(!__first__) { __sb__.Append(", "); }
-          __first__ = false;
-          __sb__.Append("Ex: ");
-          __sb__.Append(Ex== null ? "<null>" : Ex.ToString());
+          if(!__first) { __sb.Append(", "); }
+          __first = false;
+          __sb.Append("Ex: ");
+          __sb.Append(Ex== null ? "<null>" : Ex.ToString());
         }
-        __sb__.Append(")");
-        return __sb__.ToString();
+        __sb.Append(")");
+        return __sb.ToString();
       }
     }
 
