@@ -58,8 +58,7 @@ namespace PrideTo.IPRecord.IPRThrift
         {
             // The new service shares the manager's parameter object, including its current
             // authorisation ID, but has its own socket and lock.
-            var nservice = new ThriftService(this.SessionParam);
-            return nservice;
+            return new ThriftService(this.SessionParam);
         }
 
         /// <summary>

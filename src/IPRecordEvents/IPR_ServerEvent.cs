@@ -503,7 +503,7 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordEvents {
                   // as a full struct regardless of the element type the header declares.
                   for( int _i12 = 0; _i12 < _list11.Count; ++_i12)
                   {
-                    PrideTo.IPRecord.IPRThrift.IPRecordTypes.IPR_FindedDevice _elem13 = new PrideTo.IPRecord.IPRThrift.IPRecordTypes.IPR_FindedDevice();
+                    PrideTo.IPRecord.IPRThrift.IPRecordTypes.IPR_FindedDevice _elem13;
                     _elem13 = new PrideTo.IPRecord.IPRThrift.IPRecordTypes.IPR_FindedDevice();
                     _elem13.Read(iprot);
                     ListFindedDevice.Add(_elem13);

@@ -59,7 +59,7 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService
       {
         // The name string must match the server's method name exactly, or the call fails with a
         // TApplicationException rather than the declared fault. seqid_ is written as it stands and
-        // is not incremented by any shown method.
+        // is never incremented by this client.
         oprot_.WriteMessageBegin(new TMessage("GetExecutingConditionList", TMessageType.Call, seqid_));
         global::PrideTo.IPRecord.IPRThrift.IPRecordService.IPRecordServerTrhift.GetExecutingConditionList_args args = new global::PrideTo.IPRecord.IPRThrift.IPRecordService.IPRecordServerTrhift.GetExecutingConditionList_args();
         args.AuthID = authID;
@@ -686,8 +686,8 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordService
       }
 
       /// <summary>
-      /// Ping is the only call without an authID and without arguments. It is useful as a
-      /// connectivity check that does not depend on credentials.
+      /// Ping takes no arguments and no authID, so it is useful as a connectivity check that does
+      /// not depend on credentials.
       /// </summary>
       public void Ping()
       {

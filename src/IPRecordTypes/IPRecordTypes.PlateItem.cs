@@ -936,9 +936,6 @@ namespace PrideTo.IPRecord.IPRThrift.IPRecordTypes {
     }
   }
 
-}
-namespace PrideTo.IPRecord.IPRThrift.IPRecordTypes {
-
   /// <summary>
   /// Display options for printing plate numbers. Every field is optional, so an empty struct is
   /// valid on the wire.
